@@ -9,7 +9,7 @@ public class TransformScaleZero : UnityEngine.MonoBehaviour
 	void Update()
 	{
 		// Reapplied every frame, so a scale set elsewhere never lasts past the frame.
-		transform.localScale = new UnityEngine.Vector3(0f, 0f, 0f);
+		transform.localScale = UnityEngine.Vector3.zero;
 	}
 }
 
